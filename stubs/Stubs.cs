@@ -1,0 +1,36 @@
+// Stand-ins for Unity and Google Mobile Ads, which serves no ad and logs each call.
+using UnityEngine;
+
+namespace UnityEngine
+{
+    namespace UI { }
+    namespace SceneManagement { }
+
+    public class MonoBehaviour { }
+
+    public static class Debug
+    {
+        public static void Log(object message) { System.Console.WriteLine(message); }
+    }
+}
+
+namespace GoogleMobileAds.Api
+{
+    public enum AdSize { Banner }
+    public enum AdPosition { TopLeft }
+
+    public class AdRequest
+    {
+        public class Builder
+        {
+            public AdRequest Build() { return new AdRequest(); }
+        }
+    }
+
+    public class BannerView
+    {
+        public BannerView(string adUnitId, AdSize size, AdPosition position) { Debug.Log($"BannerView {adUnitId} {size} {position}"); }
+        public void LoadAd(AdRequest request) { Debug.Log("LoadAd"); }
+        public void Hide() { Debug.Log("Hide"); }
+    }
+}
