@@ -1,12 +1,13 @@
-// Does Unity's part: starts BannerAd, then hides its banner as a button would.
 using System.Reflection;
 
-public static class Scene
+static class Scene
 {
-    public static void Main()
+    static void Main()
     {
         BannerAd bannerAd = new BannerAd();
-        typeof(BannerAd).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bannerAd, null);
+        void SendMessage(string message) => typeof(BannerAd).GetMethod(message, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bannerAd, null);
+        SendMessage("Start");
         bannerAd.hideBannerAd();
+        SendMessage("OnDestroy");
     }
 }

@@ -50,4 +50,8 @@ public class BannerAd : MonoBehaviour
 
     }
    
+    void OnDestroy()
+    {
+        bannerAd.Destroy();
+    }
 }

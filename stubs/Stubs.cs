@@ -8,29 +8,30 @@ namespace UnityEngine
 
     public class MonoBehaviour { }
 
-    public static class Debug
+    static class Debug
     {
-        public static void Log(object message) { System.Console.WriteLine(message); }
+        public static void Log(object message) => System.Console.WriteLine(message);
     }
 }
 
 namespace GoogleMobileAds.Api
 {
-    public enum AdSize { Banner }
-    public enum AdPosition { TopLeft }
+    enum AdSize { Banner }
+    enum AdPosition { TopLeft }
 
-    public class AdRequest
+    class AdRequest
     {
         public class Builder
         {
-            public AdRequest Build() { return new AdRequest(); }
+            public AdRequest Build() => new AdRequest();
         }
     }
 
-    public class BannerView
+    class BannerView
     {
-        public BannerView(string adUnitId, AdSize size, AdPosition position) { Debug.Log($"BannerView {adUnitId} {size} {position}"); }
-        public void LoadAd(AdRequest request) { Debug.Log("LoadAd"); }
-        public void Hide() { Debug.Log("Hide"); }
+        public BannerView(string adUnitId, AdSize size, AdPosition position) => Debug.Log($"BannerView {adUnitId} {size} {position}");
+        public void LoadAd(AdRequest request) => Debug.Log("LoadAd");
+        public void Hide() => Debug.Log("Hide");
+        public void Destroy() => Debug.Log("Destroy");
     }
 }
