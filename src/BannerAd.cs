@@ -25,11 +25,11 @@ public class BannerAd : MonoBehaviour
 
 
         string BannerId = "YOUR_BANNER_AD_UNIT_ID";
-        AdRequest banner = new AdRequest.Builder().Build();
+        AdRequest request = new AdRequest.Builder().Build();
 
         // Created once from Start; hideBannerAd relies on this field being set.
         bannerAd = new BannerView(BannerId, AdSize.Banner, AdPosition.TopLeft);
-        bannerAd.LoadAd(banner); 
+        bannerAd.LoadAd(request); 
 
 
         Debug.Log("MUNCUL");
